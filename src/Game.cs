@@ -16,8 +16,8 @@ public class Game : MonoBehaviour
 
     public void Higher() // when button is pressed
     {
-        // The current guess becomes the new lower bound, so the next guess lies above it.
-        min = guess;
+        // The number lies above the current guess, so one above it becomes the new lower bound.
+        min = guess + 1;
         guess = (min + max) / 2; // guess is half way between min and max
         counter = counter + 1;
     }

@@ -21,6 +21,12 @@ public class Tests
     }
 
     [Fact]
+    public void GuessingReaches1000()
+    {
+        Assert.EndsWith("Is it 1000? | 9", Play("SwitchScene" + string.Concat(Enumerable.Repeat("\nHigher", 9))).Last());
+    }
+
+    [Fact]
     public void Scenes()
     {
         Assert.Equal(new[] { "SceneSwitcher", "SceneSwitcher2", "SceneSwitcher", "SceneSwitcher2", "QuitGameScript" },
